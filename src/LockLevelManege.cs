@@ -476,161 +476,161 @@ public class LockLevelManege : MonoBehaviour
 		if(starTemp21== 3)
 		{
 			LevelStar[60].SetActive(true);
+			LevelStar[61].SetActive(true);
 			LevelStar[62].SetActive(true);
-			LevelStar[63].SetActive(true);
 		}
 		int starTemp22= PlayerPrefs.GetInt("Level 22");
 	
 		if(starTemp22== 1)
 		{
-			LevelStar[64].SetActive(true);
+			LevelStar[63].SetActive(true);
 		}
 		if(starTemp22== 2)
 		{
+			LevelStar[63].SetActive(true);
 			LevelStar[64].SetActive(true);
-			LevelStar[65].SetActive(true);
 		}
 		if(starTemp22== 3)
 		{
+			LevelStar[63].SetActive(true);
 			LevelStar[64].SetActive(true);
 			LevelStar[65].SetActive(true);
-			LevelStar[66].SetActive(true);
 		}
 		int starTemp23= PlayerPrefs.GetInt("Level 23");
 	
 		if(starTemp23== 1)
 		{
-			LevelStar[67].SetActive(true);
+			LevelStar[66].SetActive(true);
 		}
 		if(starTemp23== 2)
 		{
+			LevelStar[66].SetActive(true);
 			LevelStar[67].SetActive(true);
-			LevelStar[68].SetActive(true);
 		}
 		if(starTemp23== 3)
 		{
+			LevelStar[66].SetActive(true);
 			LevelStar[67].SetActive(true);
 			LevelStar[68].SetActive(true);
-			LevelStar[69].SetActive(true);
 		}
 		int starTemp24= PlayerPrefs.GetInt("Level 24");
 	
 		if(starTemp24== 1)
 		{
-			LevelStar[70].SetActive(true);
+			LevelStar[69].SetActive(true);
 		}
 		if(starTemp24== 2)
 		{
+			LevelStar[69].SetActive(true);
 			LevelStar[70].SetActive(true);
-			LevelStar[71].SetActive(true);
 		}
 		if(starTemp24== 3)
 		{
+			LevelStar[69].SetActive(true);
 			LevelStar[70].SetActive(true);
 			LevelStar[71].SetActive(true);
-			LevelStar[72].SetActive(true);
 		}
 		int starTemp25= PlayerPrefs.GetInt("Level 25");
 	
 		if(starTemp25== 1)
 		{
-			LevelStar[73].SetActive(true);
+			LevelStar[72].SetActive(true);
 		}
 		if(starTemp25== 2)
 		{
+			LevelStar[72].SetActive(true);
 			LevelStar[73].SetActive(true);
-			LevelStar[74].SetActive(true);
 		}
 		if(starTemp25== 3)
 		{
+			LevelStar[72].SetActive(true);
 			LevelStar[73].SetActive(true);
 			LevelStar[74].SetActive(true);
-			LevelStar[75].SetActive(true);
 		}
 		int starTemp26= PlayerPrefs.GetInt("Level 26");
 	
 		if(starTemp26== 1)
 		{
-			LevelStar[76].SetActive(true);
+			LevelStar[75].SetActive(true);
 		}
 		if(starTemp26== 2)
 		{
+			LevelStar[75].SetActive(true);
 			LevelStar[76].SetActive(true);
-			LevelStar[77].SetActive(true);
 		}
 		if(starTemp26== 3)
 		{
+			LevelStar[75].SetActive(true);
 			LevelStar[76].SetActive(true);
 			LevelStar[77].SetActive(true);
-			LevelStar[78].SetActive(true);
 		}
 		int starTemp27= PlayerPrefs.GetInt("Level 27");
 	
 		if(starTemp27== 1)
 		{
-			LevelStar[79].SetActive(true);
+			LevelStar[78].SetActive(true);
 		}
 		if(starTemp27== 2)
 		{
+			LevelStar[78].SetActive(true);
 			LevelStar[79].SetActive(true);
-			LevelStar[80].SetActive(true);
 		}
 		if(starTemp27== 3)
 		{
+			LevelStar[78].SetActive(true);
 			LevelStar[79].SetActive(true);
 			LevelStar[80].SetActive(true);
-			LevelStar[81].SetActive(true);
 		}
 		int starTemp28= PlayerPrefs.GetInt("Level 28");
 	
 		if(starTemp28== 1)
 		{
-			LevelStar[82].SetActive(true);
+			LevelStar[81].SetActive(true);
 		}
 		if(starTemp28== 2)
 		{
+			LevelStar[81].SetActive(true);
 			LevelStar[82].SetActive(true);
-			LevelStar[83].SetActive(true);
 		}
 		if(starTemp28== 3)
 		{
+			LevelStar[81].SetActive(true);
 			LevelStar[82].SetActive(true);
 			LevelStar[83].SetActive(true);
-			LevelStar[84].SetActive(true);
 		}
 		int starTemp29= PlayerPrefs.GetInt("Level 29");
 	
 		if(starTemp29== 1)
 		{
-			LevelStar[85].SetActive(true);
+			LevelStar[84].SetActive(true);
 		}
 		if(starTemp29== 2)
 		{
+			LevelStar[84].SetActive(true);
 			LevelStar[85].SetActive(true);
-			LevelStar[86].SetActive(true);
 		}
 		if(starTemp29== 3)
 		{
+			LevelStar[84].SetActive(true);
 			LevelStar[85].SetActive(true);
 			LevelStar[86].SetActive(true);
-			LevelStar[87].SetActive(true);
 		}
 		int starTemp30= PlayerPrefs.GetInt("Level 30");
 	
 		if(starTemp30== 1)
 		{
-			LevelStar[88].SetActive(true);
+			LevelStar[87].SetActive(true);
 		}
 		if(starTemp30== 2)
 		{
+			LevelStar[87].SetActive(true);
 			LevelStar[88].SetActive(true);
-			LevelStar[89].SetActive(true);
 		}
 		if(starTemp30== 3)
 		{
+			LevelStar[87].SetActive(true);
 			LevelStar[88].SetActive(true);
 			LevelStar[89].SetActive(true);
-			LevelStar[90].SetActive(true);
 		}
 
 		// The content is shifted once, by a hand-tuned distance for each unlock value, so the
@@ -788,8 +788,8 @@ public class LockLevelManege : MonoBehaviour
 			// Input.GetKey is true on every frame the key is held. The load call can therefore be
 			// issued more than once before the scene changes.
 			Time.timeScale = 1.0F;
-			// This loads "MainMenu", while Menu and GoToMainMenu load "Menu".
-			Application.LoadLevel("MainMenu");
+			// This loads "Menu", as Menu and GoToMainMenu do.
+			Application.LoadLevel("Menu");
 		}
 
 		// Levels 1 to getLevelLocked() become playable. For example, a value of 5 clears
