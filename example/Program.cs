@@ -75,8 +75,8 @@ public static class Program
 			screen.LevelStar[i].SetActive(false);
 		}
 		// The editor fills serialized private fields too.
-		typeof(LockLevelManege).GetField("lockedImages", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(screen, lockedImages);
-		typeof(LockLevelManege).GetField("animImages", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(screen, animImages);
+		SerializedField("lockedImages").SetValue(screen, lockedImages);
+		SerializedField("animImages").SetValue(screen, animImages);
 
 		screen.InfoScreen = new GameObject("InfoScreen");
 		screen.InfoScreen.SetActive(false);
@@ -84,6 +84,14 @@ public static class Program
 		screen.txtPopulation = new GameObject("Population").AddComponent<Text>();
 		screen.ContentRect = new GameObject("Content").AddComponent<RectTransform>();
 		return screen;
+	}
+
+	/// <summary>
+	/// A private field of LockLevelManege that the scene fills.
+	/// </summary>
+	static FieldInfo SerializedField(string name)
+	{
+		return typeof(LockLevelManege).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic);
 	}
 
 	/// <summary>
@@ -119,7 +127,7 @@ public static class Program
 	/// </summary>
 	public static string Screen(LockLevelManege screen)
 	{
-		GameObject[] animImages = (GameObject[])typeof(LockLevelManege).GetField("animImages", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
+		GameObject[] animImages = (GameObject[])SerializedField("animImages").GetValue(screen);
 		List<int> unlocked = new List<int>();
 		List<int> animated = new List<int>();
 		List<int> stars = new List<int>();
