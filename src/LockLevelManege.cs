@@ -25,7 +25,6 @@ public class LockLevelManege : MonoBehaviour
 	public Button[] lockButtons;
 	public RectTransform ContentRect;
 	string LoadSceneStr;
-	bool _isUiVisible = true;
 
 	void Awake()
 	{
@@ -36,12 +35,6 @@ public class LockLevelManege : MonoBehaviour
 			instance = this;
 		}
 		
-		// _isUiVisible starts true and nothing here changes it, so the time-scale reset below
-		// runs.
-		if (!_isUiVisible) 
-		{
-			return;
-		}
 		// Time.timeScale persists across scene loads. Setting it to 1 keeps a pause from an
 		// earlier scene from freezing this one.
 		Time.timeScale = 1;
