@@ -795,7 +795,7 @@ public class LockLevelManege : MonoBehaviour
 		}
 		// Only the highest unlocked entry gets its animation. The index getLevelLocked() - 1
 		// requires a value of at least 1.
-		animImages [GameController.instance.getLevelLocked () - 1].gameObject.SetActive (true);
+		animImages [GameController.instance.getLevelLocked () - 1].SetActive (true);
 	} 
 
 	/// <summary>

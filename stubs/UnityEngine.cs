@@ -48,11 +48,6 @@ namespace UnityEngine
 			this.name = name;
 		}
 
-		public GameObject gameObject
-		{
-			get { return this; }
-		}
-
 		public bool activeSelf
 		{
 			get { return active; }
